@@ -1,0 +1,16 @@
+using System.Windows.Controls;
+using TelsaVo.CommonControls.Filtering.Implementations.RecursiveFilter.ViewModel.ExtendableUserControlViewModel;
+
+namespace TelsaVo.CommonControls.Filtering.Implementations.RecursiveFilter.View;
+
+/// <summary>
+/// Interaction logic for FilterRuleUserControl.xaml
+/// </summary>
+public partial class FilterRuleUserControl : UserControl
+{
+    public FilterRuleUserControl()
+    {
+        // Loads the XAML; cbSearchBy, cbFilterCriterias and tbSearch are null before this call.
+        InitializeComponent();
+    }
+}

@@ -1,0 +1,17 @@
+using Autodesk.Revit.DB;
+
+namespace TelsaVo.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasurers
+{
+    public class DimensionAndTag
+    {
+        public Dimension Dimension { get; set; }  
+        public IndependentTag Tag { get; set; }
+        /// <summary>
+        /// Stores both references as given; neither is checked for null.
+        /// </summary>
+        public DimensionAndTag(Dimension dimension, IndependentTag tag) { 
+            Dimension = dimension;
+            Tag = tag;
+        }
+    }
+}
