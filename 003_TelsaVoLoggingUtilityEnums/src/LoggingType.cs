@@ -1,4 +1,3 @@
-using TelsaVo.Utilities;
 using System.ComponentModel;
 
 namespace TelsaVo.LoggingUtility.Enums

@@ -1,0 +1,7 @@
+namespace TelsaVo.Revit.ExcelReader.Utils
+{
+    public interface IArgument<T>
+    {
+        T Value { get; }
+    }
+}

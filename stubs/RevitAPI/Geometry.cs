@@ -1,0 +1,62 @@
+// Stand-in for the geometry of the Revit API (Autodesk.Revit.DB), which runs only inside Revit:
+// the members that the project's code calls, with real vector arithmetic.
+using System;
+
+namespace Autodesk.Revit.DB
+{
+    public class XYZ
+    {
+        public XYZ(double x, double y, double z)
+        {
+            X = x;
+            Y = y;
+            Z = z;
+        }
+
+        public double X { get; }
+        public double Y { get; }
+        public double Z { get; }
+
+        public static XYZ operator +(XYZ a, XYZ b) => new XYZ(a.X + b.X, a.Y + b.Y, a.Z + b.Z);
+        public static XYZ operator -(XYZ a, XYZ b) => new XYZ(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
+        public static XYZ operator *(XYZ a, double value) => new XYZ(a.X * value, a.Y * value, a.Z * value);
+
+        public double GetLength() => Math.Sqrt(X * X + Y * Y + Z * Z);
+
+        public XYZ Normalize() => this * (1.0 / GetLength());
+
+        public bool IsAlmostEqualTo(XYZ source) => IsAlmostEqualTo(source, 1.0e-9);
+
+        public bool IsAlmostEqualTo(XYZ source, double tolerance) => (this - source).GetLength() <= tolerance;
+
+        public override string ToString() => $"({X}, {Y}, {Z})";
+    }
+
+    public abstract class Curve
+    {
+        public abstract XYZ GetEndPoint(int index);
+    }
+
+    public class Line : Curve
+    {
+        private readonly XYZ _start;
+        private readonly XYZ _end;
+
+        private Line(XYZ start, XYZ end)
+        {
+            _start = start;
+            _end = end;
+        }
+
+        public static Line CreateBound(XYZ endpoint1, XYZ endpoint2) => new Line(endpoint1, endpoint2);
+
+        public XYZ Direction => (_end - _start).Normalize();
+
+        public override XYZ GetEndPoint(int index) => index switch
+        {
+            0 => _start,
+            1 => _end,
+            _ => throw new ArgumentOutOfRangeException(nameof(index)),
+        };
+    }
+}
