@@ -1,13 +1,6 @@
-using TelsaVo.GlobalConstants;
-using TelsaVo.Utilities;
 using TelsaVo.Geometry;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
-using Autodesk.Revit.DB.Architecture;
-using Autodesk.Revit.DB.Electrical;
-using Autodesk.Revit.DB.Mechanical;
-using Autodesk.Revit.DB.Plumbing;
-using Autodesk.Revit.DB.Structure;
 using System.Windows;
 
 namespace TelsaVo.Revit.Extentions.VB

@@ -21,6 +21,8 @@ namespace Autodesk.Revit.DB
 
         public int IntegerValue { get; }
 
+        public override string ToString() => IntegerValue.ToString();
+
         public override bool Equals(object obj) => obj is ElementId other && other.IntegerValue == IntegerValue;
         public override int GetHashCode() => IntegerValue;
         public static bool operator ==(ElementId a, ElementId b) => Equals(a, b);

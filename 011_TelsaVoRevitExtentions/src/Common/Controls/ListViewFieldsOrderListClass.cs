@@ -1,4 +1,3 @@
-using TelsaVo.CollectionExtensions;
 using Ac.Mui;
 using System.Collections.Generic;
 using System.Windows.Forms;
