@@ -30,6 +30,10 @@ namespace TelsaVo.CommonControls.UI.ItemsMapping
                 WindowStateSettingsHelper.SetFormLocationByMouse(this);
             }
 
+            if (DataContext is ViewModelBase vm)
+            {
+                vm.Close += CloseView;
+            }
             (DataContext as ViewModelBase)?.ViewLoaded();
         }
         #endregion LOAD

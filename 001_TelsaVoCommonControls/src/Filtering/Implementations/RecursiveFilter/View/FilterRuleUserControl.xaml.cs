@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using TelsaVo.CommonControls.Filtering.Implementations.RecursiveFilter.ViewModel.ExtendableUserControlViewModel;
 
 namespace TelsaVo.CommonControls.Filtering.Implementations.RecursiveFilter.View;
 

@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using TelsaVo.CommonControls.Filtering.Implementations.RecursiveFilter.ViewModel.ExtendableUserControlViewModel;
 using TelsaVo.Wpf.Extensions;
 
 namespace TelsaVo.CommonControls.Filtering.Implementations.RecursiveFilter.View;

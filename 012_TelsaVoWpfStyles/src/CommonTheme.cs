@@ -1,0 +1,5 @@
+namespace TelsaVo.Wpf.Styles;
+
+public class CommonTheme : IThemeResources
+{
+}

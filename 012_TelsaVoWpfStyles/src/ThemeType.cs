@@ -1,0 +1,7 @@
+namespace TelsaVo.Wpf.Styles;
+
+public enum ThemeType
+{
+    Light,
+    Dark,
+}
