@@ -47,6 +47,38 @@ namespace Autodesk.Revit.DB
         public ElementId Id { get; }
         public string UniqueId { get; set; }
         public Document Document { get; }
+        public Location Location { get; set; }
+    }
+
+    public class Location
+    {
+    }
+
+    public class LocationCurve : Location
+    {
+        public LocationCurve(Curve curve)
+        {
+            Curve = curve;
+        }
+
+        public Curve Curve { get; }
+    }
+
+    // Named by the project only: nothing reads a member of these.
+    public class Reference
+    {
+    }
+
+    public class ReferenceArray
+    {
+    }
+
+    public class Dimension
+    {
+    }
+
+    public class IndependentTag
+    {
     }
 
     public class FamilySymbol : Element

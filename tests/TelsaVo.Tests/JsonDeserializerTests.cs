@@ -19,7 +19,7 @@ public class JsonDeserializerTests
     }
 
     [Fact]
-    public void ReadsAnObjectFromAUrl()
+    public async Task ReadsAnObjectFromAUrl()
     {
         var free = new TcpListener(IPAddress.Loopback, 0);
         free.Start();
@@ -38,7 +38,7 @@ public class JsonDeserializerTests
 
         var item = JsonDeserializer<Item>.DeserializeJsonFromUrl($"http://127.0.0.1:{port}/item");
 
-        serve.Wait(TimeSpan.FromSeconds(10));
+        await serve;
         Assert.Equal(("Stud", 3), (item.Name, item.Count));
     }
 

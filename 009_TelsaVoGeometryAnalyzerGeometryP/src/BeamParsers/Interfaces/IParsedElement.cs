@@ -1,0 +1,5 @@
+namespace TelsaVo.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+
+public interface IParsedElement
+{
+}

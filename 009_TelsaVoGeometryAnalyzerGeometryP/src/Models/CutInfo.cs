@@ -1,0 +1,5 @@
+namespace TelsaVo.GeometryAnalyzer.Models;
+
+public class CutInfo
+{
+}
