@@ -10,6 +10,8 @@ namespace Autodesk.Revit.DB
     public class Document
     {
         internal List<Element> Elements { get; } = new List<Element>();
+
+        public Element GetElement(ElementId id) => Elements.Find(element => element.Id == id);
     }
 
     public class ElementId
@@ -48,6 +50,32 @@ namespace Autodesk.Revit.DB
         public string UniqueId { get; set; }
         public Document Document { get; }
         public Location Location { get; set; }
+
+        /// <summary>
+        /// The id of the element's type, which GetTypeId gives.
+        /// </summary>
+        public ElementId TypeId { get; set; }
+
+        public List<Parameter> Parameters { get; } = new List<Parameter>();
+
+        public ElementId GetTypeId() => TypeId;
+
+        public Parameter LookupParameter(string name) => Parameters.Find(parameter => parameter.Name == name);
+    }
+
+    public class Parameter
+    {
+        private readonly double _value;
+
+        public Parameter(string name, double value)
+        {
+            Name = name;
+            _value = value;
+        }
+
+        internal string Name { get; }
+
+        public double AsDouble() => _value;
     }
 
     public class Location

@@ -6,9 +6,9 @@ namespace TelsaVo.CncWood.Service.CncDataFormat
         /// Builds the BTL file namer; every produced name gets the ".btl" extension, with the base
         /// name taken from the supplied provider.
         /// </summary>
-        public static FileNimg.Providers.IFileNameProvider Create(CncUtils.Model.FileNamimg.Providers.INameProvider<Autodesk.Revit.DB.Element> nameProvider)
+        public static CncUtils.Model.FileNamimg.Providers.IFileNameProvider Create(CncUtils.Model.FileNamimg.Providers.INameProvider<Autodesk.Revit.DB.Element> nameProvider)
         {
-            return new FileNimg.Providers.FileNameProviderByNameProvider(".btl", nameProvider);
+            return new CncUtils.Model.FileNamimg.Providers.FileNameProviderByNameProvider(".btl", nameProvider);
         }
     }
 }

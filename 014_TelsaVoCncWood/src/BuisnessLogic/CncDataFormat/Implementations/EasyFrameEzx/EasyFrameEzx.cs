@@ -5,12 +5,9 @@ using Autodesk.Revit.DB;
 using TelsaVo.CncWood.Common;
 using TelsaVo.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrame;
 using TelsaVo.ElementUtils.Extentions;
-using TelsaVo.Revit.Extentions.MathExtentions;
 using TelsaVo.Revit.Extentions.UnitExtentions;
 using TelsaVo.Revit.UnitUtilities;
 using TelsaVo.ElementUtils;
-using TelsaVo.CncWood.BuisnessLogic.DataModel;
-using TelsaVo.CncWood.BuisnessLogic.CncModelProviders;
 using System;
 
 namespace TelsaVo.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrameEzx

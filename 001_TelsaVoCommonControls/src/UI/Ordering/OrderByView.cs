@@ -1,0 +1,7 @@
+using System.Windows.Controls;
+
+namespace TelsaVo.CommonControls.UI.Ordering;
+
+public class OrderByView : UserControl
+{
+}

@@ -1,0 +1,7 @@
+using System.Windows.Controls;
+
+namespace TelsaVo.Wpf.Styles.CustomTemplates.IconButtons;
+
+public class IconButton : Button
+{
+}

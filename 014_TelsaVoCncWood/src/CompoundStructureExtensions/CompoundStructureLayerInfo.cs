@@ -1,0 +1,5 @@
+namespace TelsaVo.CompoundStructureExtensions.Classes;
+
+public class CompoundStructureLayerInfo
+{
+}

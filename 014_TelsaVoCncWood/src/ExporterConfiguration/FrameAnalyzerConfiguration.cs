@@ -1,0 +1,5 @@
+namespace TelsaVo.CncWood.ExporterConfiguration;
+
+public class FrameAnalyzerConfiguration
+{
+}

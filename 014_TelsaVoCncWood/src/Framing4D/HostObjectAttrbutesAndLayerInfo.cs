@@ -1,0 +1,5 @@
+namespace Ac.Revit.Framing4D.UI.ViewModels.FrameHostTypes;
+
+public class HostObjectAttrbutesAndLayerInfo
+{
+}

@@ -1,0 +1,5 @@
+namespace TelsaVo.Revit.FramingExtensions4D.Classes.Selection;
+
+public class WallAndFrames
+{
+}

@@ -1,0 +1,5 @@
+namespace TelsaVo.CncWood.Service.CncDataFormat;
+
+public class ComponentOperation
+{
+}

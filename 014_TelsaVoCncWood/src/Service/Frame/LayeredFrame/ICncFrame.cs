@@ -1,0 +1,5 @@
+namespace TelsaVo.CncWood.Service.Frame.LayeredFrame;
+
+public interface ICncFrame
+{
+}
