@@ -71,7 +71,9 @@ namespace TelsaVo.Microsoft.Xaml.Behaviors
         protected internal override void Attach(DependencyObject associatedObject)
         {
             EventInfo eventInfo = associatedObject.GetType().GetEvent(EventName);
-            eventInfo.AddEventHandler(associatedObject, Delegate.CreateDelegate(eventInfo.EventHandlerType, this, nameof(OnEvent)));
+            // Bound through the MethodInfo, which lets OnEvent take any event's arguments as EventArgs.
+            MethodInfo handler = typeof(EventTrigger).GetMethod(nameof(OnEvent), BindingFlags.Instance | BindingFlags.NonPublic);
+            eventInfo.AddEventHandler(associatedObject, Delegate.CreateDelegate(eventInfo.EventHandlerType, this, handler));
         }
 
         private void OnEvent(object sender, EventArgs e)
