@@ -63,9 +63,10 @@ namespace Ac.Mui
 		private static Dictionary<string, string> GetTable(Assembly assembly)
 		{
 			string name = $"Mui.{Language}.txt";
+			string tableKey = assembly.FullName + name;
 			lock (_tables)
 			{
-				if (!_tables.TryGetValue(assembly.FullName + name, out var table))
+				if (!_tables.TryGetValue(tableKey, out var table))
 				{
 					table = new Dictionary<string, string>();
 					using (Stream stream = assembly.GetManifestResourceStream(name))
@@ -80,7 +81,7 @@ namespace Ac.Mui
 							}
 						}
 					}
-					_tables[assembly.FullName + name] = table;
+					_tables[tableKey] = table;
 				}
 				return table;
 			}
