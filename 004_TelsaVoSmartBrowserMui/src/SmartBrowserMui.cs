@@ -19,12 +19,13 @@ namespace TelsaVo.SmartBrowser.Mui
 			return Ac.Mui.Localization.GetString(Assembly.GetExecutingAssembly(), mlCode, defaultValue);
 		}
 		/// <summary>
-		/// No inlining, so GetCallingAssembly returns the assembly that called this method.
+		/// No inlining, so GetExecutingAssembly looks up texts in this assembly, not in the
+		/// caller's.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static string GetString(string name, object[] arguments)
 		{
-			return Ac.Mui.Localization.GetString(Assembly.GetCallingAssembly(), name, arguments);
+			return Ac.Mui.Localization.GetString(Assembly.GetExecutingAssembly(), name, arguments);
 		}
 		public static void SetControlsText(System.Windows.Forms.Control container)
 		{

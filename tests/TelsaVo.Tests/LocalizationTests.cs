@@ -26,11 +26,11 @@ public class LocalizationTests
     }
 
     [Fact]
-    public void SmartBrowserReadsItsOwnTableForCodesAndTheCallersForFormats()
+    public void SmartBrowserReadsItsOwnTableNotTheCallers()
     {
         Localization.Language = "ru";
         Assert.Equal("fallback", SmartBrowserMui.GetString("greeting", "fallback"));
-        Assert.Equal("Привет, Revit!", SmartBrowserMui.GetString("greeting", ["Revit"]));
+        Assert.Equal("greeting", SmartBrowserMui.GetString("greeting", ["Revit"]));
         Assert.Equal("missing Revit", SmartBrowserMui.GetString("missing {0}", ["Revit"]));
     }
 
