@@ -38,13 +38,13 @@ public class RevitExtentionsTests
         Console.SetError(error);
         try
         {
-            Assert.Equal(FailureProcessingResult.Continue, swallower.PreprocessFailures(new FailuresAccessor("t", [])));
-            Assert.Equal(FailureProcessingResult.Continue, swallower.PreprocessFailures(new FailuresAccessor("t", [other])));
-            Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(new FailuresAccessor("t", [other, cantMakeType])));
+            Assert.Equal(FailureProcessingResult.Continue, swallower.PreprocessFailures(new FailuresAccessor([])));
+            Assert.Equal(FailureProcessingResult.Continue, swallower.PreprocessFailures(new FailuresAccessor([other])));
+            Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(new FailuresAccessor([other, cantMakeType])));
             Assert.Equal("", error.ToString());
 
             other.AttemptedResolutionTypes.AddRange([default, default, default]);
-            Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(new FailuresAccessor("t", [other])));
+            Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(new FailuresAccessor([other])));
             Assert.Contains("Cannot resolve failures", error.ToString());
         }
         finally

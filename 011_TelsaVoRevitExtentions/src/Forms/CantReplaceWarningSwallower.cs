@@ -10,11 +10,7 @@ namespace TelsaVo.Revit.Extentions.Forms
                     FailuresAccessor failuresAccessor)
         {
 
-            List<FailureResolutionType> failList = new List<FailureResolutionType>();
-
-            List<FailureMessageAccessor> failureMessageAccessors = new List<FailureMessageAccessor>();
             IList<FailureMessageAccessor> failures = failuresAccessor.GetFailureMessages();
-            string transactionName = failuresAccessor.GetTransactionName();
 
             // Returns at the first failure that meets either test, so later failures are not
             // examined. The count test runs first, so a can't-make-type failure tried three times
