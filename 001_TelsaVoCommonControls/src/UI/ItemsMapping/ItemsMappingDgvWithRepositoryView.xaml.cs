@@ -18,12 +18,12 @@ namespace TelsaVo.CommonControls.UI.ItemsMapping
             Preloader.Load();
             InitializeComponent();
             _setlocationByMouse = setlocationByMouse;
-            Loaded += OptionsMainView_Loaded;
-            Closed += OptionsMainView_Closed;
+            Loaded += ItemsMappingDgvWithRepositoryView_Loaded;
+            Closed += ItemsMappingDgvWithRepositoryView_Closed;
         }
 
         #region LOAD
-        private void OptionsMainView_Loaded(object sender, RoutedEventArgs e)
+        private void ItemsMappingDgvWithRepositoryView_Loaded(object sender, RoutedEventArgs e)
         {
             if (_setlocationByMouse)
             {
@@ -39,20 +39,20 @@ namespace TelsaVo.CommonControls.UI.ItemsMapping
         #endregion LOAD
 
         #region CLOSE
-        public void CloseView(bool b)
+        public void CloseView(bool dialogResult)
         {
             try
             {
                 // On a window opened with ShowDialog, this becomes the value ShowDialog returns.
-                DialogResult = b;
-                if (DataContext is ViewModelBase mm)
+                DialogResult = dialogResult;
+                if (DataContext is ViewModelBase vm)
                 {
-                    mm.Close -= CloseView;
+                    vm.Close -= CloseView;
                 }
 
                 // CloseView has already detached from the view model, so the Closed handler is
                 // dropped before Close() rather than repeat that.
-                Closed -= OptionsMainView_Closed;
+                Closed -= ItemsMappingDgvWithRepositoryView_Closed;
 
                 Close();
             }
@@ -66,11 +66,11 @@ namespace TelsaVo.CommonControls.UI.ItemsMapping
         /// Covers closes the view model did not request, such as the title bar, so its Close event
         /// keeps no handler into this window.
         /// </summary>
-        private void OptionsMainView_Closed(object sender, System.EventArgs e)
+        private void ItemsMappingDgvWithRepositoryView_Closed(object sender, System.EventArgs e)
         {
-            if (DataContext is ViewModelBase mm)
+            if (DataContext is ViewModelBase vm)
             {
-                mm.Close -= CloseView;
+                vm.Close -= CloseView;
             }
         }
         #endregion CLOSE
